@@ -32,7 +32,7 @@ namespace ImagesInRadGridView
             Picture = new Image();
             BitmapImage image = new BitmapImage();
             image.BeginInit();
-            image.UriSource = new Uri("c:\\support\\ImagesInRadGridView\\ImagesInRadGridView\\someone.png", UriKind.Absolute);
+            image.UriSource = new Uri("pack://application:,,,/someone.png", UriKind.Absolute);
             image.EndInit();
             Picture.Source = image;
 
